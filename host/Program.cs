@@ -2,7 +2,6 @@
 // it does the platform's part, starting Forms, creating the app and the shell tab's page, and shows
 // the local page that the page's web view points at.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading;
